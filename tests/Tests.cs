@@ -2,10 +2,10 @@ using System;
 using System.IO;
 using Xunit;
 
-public class Tests
-{
+public class Tests {
+
 	[Fact]
-	public void InitializeHandsTheRefusalToTheDownloader ()
+	public void InitializeHandsTheRefusalToTheDownloader()
 	{
 		var log = new StringWriter ();
 		Console.SetOut (log);
@@ -17,7 +17,7 @@ public class Tests
 	}
 
 	[Fact]
-	public void SecureMethodsReturnEmpty ()
+	public void SecureMethodsReturnEmpty()
 	{
 		for (int i = 1; i <= 9; i++)
 			Assert.Equal ("", typeof (SecureScript).GetMethod ("SecureMethod0" + i).Invoke (null, new object [] { new object [0] }));
